@@ -1,0 +1,1 @@
+using MELVATIA.Common.Attributes;using MELVATIA.Common.Enums;using MELVATIA.Common.Models;using System;using System.Collections.Generic;using System.ComponentModel.DataAnnotations;using System.ComponentModel.DataAnnotations.Schema;using System.Linq;using System.Text;namespace MELVATIA.Model{public class APILog : MELVATIA.Common.APILogBase{public APILog(){}}}

@@ -1,0 +1,20 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace MELVATIA.Model;
+
+public class MarketSubcategoryBase
+{
+    [Key]
+    public int Id { get; set; }
+
+    [Required]
+    [StringLength(200, ErrorMessage = "{0} must be < {1} characters.")]
+    public string Name { get; set; }
+
+    [StringLength(2000, ErrorMessage = "{0} must be < {1} characters.")]
+    public string Description { get; set; }
+    /// <summary>
+    /// Required parent category.
+    /// </summary>
+    public int MarketCategoryId { get; set; }
+}
