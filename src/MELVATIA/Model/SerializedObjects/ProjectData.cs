@@ -1,7 +1,6 @@
 using MELVATIA.Common.Enums;
 using MELVATIA.Common.Interfaces;
 using MELVATIA.Common.SerializedObjects;
-using MELVATIA.Model.Attributes;
 using MELVATIA.Model.Enums;
 using System;
 using System.Collections.Generic;
@@ -9,9 +8,7 @@ using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using MELVATIA.Common.Attributes;
 using MELVATIA.Common.Extensions;
-using MELVATIA.Common.Utilities;
 using System.Text.Json.Serialization;
-using Entity = MELVATIA.Model.Entity;
 
 namespace MELVATIA.Model.SerializedObjects
 {

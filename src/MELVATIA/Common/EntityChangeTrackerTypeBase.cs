@@ -1,0 +1,9 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace MELVATIA.Common;
+
+public class EntityChangeTrackerTypeBase
+{
+    [Key]
+    public int EntityChangeTrackerTypeId { get; set; }
+}

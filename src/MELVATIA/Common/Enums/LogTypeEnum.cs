@@ -1,0 +1,48 @@
+namespace MELVATIA.Common.Enums;
+
+/// <summary>
+/// The log types that AuditLog attributes name; also the keys of LogType, supplied on insert.
+/// </summary>
+public enum LogTypeEnum
+{
+    ChangeLog,
+    ChangeLogCostCode,
+    ChangeLogImpact,
+    ChangeLogImpactLookup,
+    ChangeLogNote,
+    ChangeLogReason,
+    ChangeLogReasonLookup,
+    ChangeLogRequestedBy,
+    ChangeLogRequestedByLookup,
+    ChangeLogStatus,
+    ChangeOrder,
+    Company,
+    CompositeRate,
+    ContactCard,
+    PersonContacts,
+    ProjectInformation,
+    ProjectMinorityParticipationGoals,
+    ProjectTag,
+    ProjectTeam,
+    RoleConfiguration,
+    StatusTypeLookup,
+    Subsidiary,
+    Tag,
+    UpdateContract,
+    UpdateCostCodeLookup,
+    UpdateCustomer,
+    UpdateDcifile,
+    UpdateDivision,
+    UpdateLocation,
+    UpdateMinorityParticipationGoal,
+    UpdateMinorityParticipationGoalLookup,
+    UserIdentity,
+    UserIdentityRoleConfigurationLookup,
+    UserIdentityUserDivision,
+    UserIdentityUserJobType,
+    UserIdentityUserRole,
+    UserIdentityUserSubsidiary,
+    UserNotificationType,
+    WorkType,
+    WorkTypeLookup,
+}
