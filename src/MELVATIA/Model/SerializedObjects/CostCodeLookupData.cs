@@ -20,8 +20,8 @@ namespace MELVATIA.Model.SerializedObjects
 		public List<Wrapper<ASTM2CodeEnum>> ASTM2Codes{ get; set; }
 
 		/// <summary>
-		/// Counts must match, including null against null. Items are then joined on Wrapper's
-		/// default equality.
+		/// Counts must match, including null against null. The code values must then match, in any
+		/// order.
 		/// </summary>
 		public override bool Equals(object obj)
 		{
@@ -43,14 +43,8 @@ namespace MELVATIA.Model.SerializedObjects
 
 				if (ASTM2Codes != null && item.ASTM2Codes != null)
 				{
-					// Join pairs only matching items. If no pairs form, All returns true for any
-					// two lists of the same count.
-					return ASTM2Codes.Join(
-										item.ASTM2Codes,
-										p => p,
-										ip => ip,
-										(p, ip) => p.Equals(ip)
-						).All(s => s);
+					return ASTM2Codes.Select(p => p.Value).OrderBy(v => v).SequenceEqual(
+										item.ASTM2Codes.Select(ip => ip.Value).OrderBy(v => v));
 				}
 
 				return true;
