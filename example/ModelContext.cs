@@ -27,6 +27,7 @@ public class ModelContext : DbContext
     public DbSet<RoleClaim> RoleClaims { get; set; }
     public DbSet<Version> Versions { get; set; }
     public DbSet<ProjectType> ProjectTypes { get; set; }
+    public DbSet<MELVATIAFile> MELVATIAFiles { get; set; }
 
     protected override void OnModelCreating(ModelBuilder modelBuilder)
     {

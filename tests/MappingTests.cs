@@ -55,6 +55,16 @@ public class MappingTests : IDisposable
     }
 
     [Fact]
+    public void MapsEveryEntity()
+    {
+        var types = typeof(Project).Assembly.GetTypes();
+        var entities = types.Where(t => t.IsClass && !t.IsNested && t.Namespace.StartsWith("MELVATIA.Model")
+            && !t.Namespace.EndsWith("SerializedObjects") && !types.Any(o => o.BaseType == t));
+
+        Assert.DoesNotContain(entities, t => db.Model.FindEntityType(t) == null);
+    }
+
+    [Fact]
     public void RefusesARowWhoseRequiredForeignKeyNamesNoRow()
     {
         db.Add(new ChangeLog { ChangeLogNumber = "CL-404", Description = "No such project", ProjectId = 404, WorkTypeLookupId = 404 });
