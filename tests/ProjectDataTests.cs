@@ -66,6 +66,8 @@ public class ProjectDataTests
         Assert.NotEqual(Data(true, Type(1), Type(2, true)), Data(true, Type(1), Type(2)));
         Assert.NotEqual(Data(true, Type(1)), Data(true, Type(3)));
         Assert.NotEqual(Data(true, Type(1)), Data(false, Type(1)));
-        Assert.NotEqual(new ProjectData { WorkingDays = Week(true) }, new ProjectData { WorkingDays = Week(true) });
+        Assert.Equal(new ProjectData { WorkingDays = Week(true) }, new ProjectData { WorkingDays = Week(true) });
+        Assert.Equal(new ProjectData(), new ProjectData());
+        Assert.NotEqual(new ProjectData(), new ProjectData { WorkingDays = Week() });
     }
 }

@@ -82,21 +82,21 @@ namespace MELVATIA.Model.SerializedObjects
             return true;
         }
         /// <summary>
-        /// Both lists must hold exactly one entry per weekday, e.g. 7. A null or short list on
-        /// either side is never equal.
+        /// Both lists must hold the same number of entries. Two nulls count as equal, but null
+        /// and empty do not.
         /// </summary>
         public bool AreWorkingDaysEqual(List<DayOfWeekSetting> itemWorkingDays)
         {
 
-            var count = EnumExtensions.GetList<DayOfWeek>(DayOfWeek.Sunday).Count;
-            if (itemWorkingDays == null || itemWorkingDays.Count != count)
+            var count = WorkingDays?.Count;
+            if (count != itemWorkingDays?.Count)
             {
                 return false;
             }
 
-            if (WorkingDays == null || WorkingDays.Count != count)
+            if (itemWorkingDays == null)
             {
-                return false;
+                return true;
             }
 
             // Compared by position, so both lists must keep the same day order.
